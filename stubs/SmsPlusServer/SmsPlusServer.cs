@@ -154,10 +154,10 @@ namespace SmsPlusServer
                     return Send(a, arg("number").Split(',').Select(n => n.Trim()).Where(n => n != "").ToList(),
                         arg("sender"), arg("msg"), arg("msgCount"), arg("schedule"), arg("time"));
                 case "sendBulkMessage":
-                    return SendFile(a, arg, arg("tHead"), Lines(arg("fileData")), arg("dateTime"));
+                    return SendFile(a, arg, arg("tHead"), Lines(arg("fileData")));
                 case "sendExcelMessage":
                     List<string> rows = Lines(arg("fileData"));
-                    return SendFile(a, arg, rows.FirstOrDefault() ?? "", rows.Skip(1).ToList(), arg("dateTime"));
+                    return SendFile(a, arg, rows.FirstOrDefault() ?? "", rows.Skip(1).ToList());
                 case "importContact":
                     Book book = arg("type") == "group" ? a.Groups : arg("type") == "dlist" ? a.DLists : null;
                     if (book == null)
@@ -194,7 +194,7 @@ namespace SmsPlusServer
             return jobs.Where(j => (from == "" || string.CompareOrdinal(j.Date, from) >= 0) && (to == "" || string.CompareOrdinal(j.Date, to) <= 0));
         }
 
-        string SendFile(Account a, Func<string, string> arg, string head, List<string> rows, string time)
+        string SendFile(Account a, Func<string, string> arg, string head, List<string> rows)
         {
             string[] columns = head.Split(',').Select(c => c.Trim()).ToArray();
             List<string[]> cells = rows.Select(r => r.Split(',').Select(c => c.Trim()).ToArray()).ToList();
@@ -202,7 +202,7 @@ namespace SmsPlusServer
             if (arg("personalise") == "1" && cells.Count > 0)
                 for (int i = 0; i < columns.Length && i < cells[0].Length; i++)
                     text = text.Replace("{" + columns[i] + "}", cells[0][i]);
-            return Send(a, cells.Select(c => c[0]).ToList(), arg("sender"), text, arg("msgCount"), arg("schedule"), time);
+            return Send(a, cells.Select(c => c[0]).ToList(), arg("sender"), text, arg("msgCount"), arg("schedule"), arg("dateTime"));
         }
 
         string Send(Account a, List<string> numbers, string sender, string msg, string msgCount, string schedule, string time)
