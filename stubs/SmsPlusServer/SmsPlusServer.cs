@@ -151,7 +151,7 @@ namespace SmsPlusServer
                     a.Details[5] = arg("dlrUrl");
                     return "OK";
                 case "sendMessage":
-                    return Send(a, arg("number").Split(',').Select(n => n.Trim()).Where(n => n != "").ToList(),
+                    return Send(a, Cells(arg("number")).Where(n => n != "").ToList(),
                         arg("sender"), arg("msg"), arg("msgCount"), arg("schedule"), arg("time"));
                 case "sendBulkMessage":
                     return SendFile(a, arg, arg("tHead"), Lines(arg("fileData")));
@@ -184,6 +184,11 @@ namespace SmsPlusServer
             return text.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Trim() != "").ToList();
         }
 
+        static string[] Cells(string line)
+        {
+            return line.Split(',').Select(c => c.Trim()).ToArray();
+        }
+
         static int Id(string text)
         {
             return int.Parse(text, CultureInfo.InvariantCulture);
@@ -196,8 +201,8 @@ namespace SmsPlusServer
 
         string SendFile(Account a, Func<string, string> arg, string head, List<string> rows)
         {
-            string[] columns = head.Split(',').Select(c => c.Trim()).ToArray();
-            List<string[]> cells = rows.Select(r => r.Split(',').Select(c => c.Trim()).ToArray()).ToList();
+            string[] columns = Cells(head);
+            List<string[]> cells = rows.Select(Cells).ToList();
             string text = arg("msg");
             if (arg("personalise") == "1" && cells.Count > 0)
                 for (int i = 0; i < columns.Length && i < cells[0].Length; i++)
@@ -267,7 +272,7 @@ namespace SmsPlusServer
                     book.Contacts.Remove(Id(id));
                     return "OK";
                 case "contact add":
-                    contacts.AddRange(Lines(contactData).Select(l => l.Split(',').Select(c => c.Trim()).ToArray()));
+                    contacts.AddRange(Lines(contactData).Select(Cells));
                     return "OK";
                 case "contact delete":
                     List<string> numbers = Lines(contactData).Select(l => l.Trim()).ToList();
